@@ -348,7 +348,7 @@ namespace UnitedUI
             // either percent mode gives ALL, and anything else gives None.
             if (tsbtnTouch.Checked && !tsbtnPercent.Checked && !tsmiPercentOneChannel.Checked)
             {
-                Define.MdDisplay = Define.MonDataDisplayTypes.Touch;
+                Define.MdDisplay = Define.MonDataDisplayTypes.TOUCHONLY;
             }
             else if (tsbtnTouch.Checked && (tsbtnPercent.Checked || tsmiPercentOneChannel.Checked))
             {

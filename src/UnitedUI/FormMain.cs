@@ -57,6 +57,10 @@ namespace UnitedUI
         private FormGraphEx m_frmGraph; //그래프 화면
         private bool m_autoSelectEn;
         private bool m_formShown;
+        private Mutex m_TDMutex = new Mutex();  //그래프 데이터 갱신용
+
+        //ProgressMode별 이름 (상태 라벨, 프로그레스 화면)
+        private readonly string[] C_PM_NAME = { "", "IC Reset", "Register Read", "Register Write" };
         #endregion
 
         #region . Controls

@@ -178,7 +178,7 @@ namespace UnitedUI
                         strPercent += " " + chData.PercentStr;
                     }
                 }
-                else if (Define.MdDisplay == Define.MonDataDisplayTypes.TOUCH)
+                else if (Define.MdDisplay == Define.MonDataDisplayTypes.TOUCHONLY)
                 {
                     strTouch += chData.Touch ? " 1" : " 0";
                 }
@@ -189,7 +189,7 @@ namespace UnitedUI
                 Define.TouchLog.Print(strTouch);
                 Define.PercentLog.Print(strPercent);
             }
-            else if (Define.MdDisplay == Define.MonDataDisplayTypes.TOUCH)
+            else if (Define.MdDisplay == Define.MonDataDisplayTypes.TOUCHONLY)
             {
                 Define.TouchLog.Print(strTouch);
             }
