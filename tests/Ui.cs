@@ -24,6 +24,9 @@ namespace UnitedUI.Tests
                 catch (Exception ex) { error = ex; }
                 finally
                 {
+                    // Logout closes the main window as a user does: relays off, port closed and
+                    // the receive thread ended.
+                    if (Define.FrmMain != null && !Define.FrmMain.IsDisposed) Call(Define.FrmMain, "FM_Logout_Click", null, EventArgs.Empty);
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
                 }
             });
@@ -52,13 +55,16 @@ namespace UnitedUI.Tests
             while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
-        /// <summary>Runs the action on the first open form of type T once one shows, even inside a modal loop.</summary>
-        public static void OnForm<T>(Action<T> action) where T : Form
+        /// <summary>
+        /// Runs the action on the first shown form of type T that matches, once it is open, even
+        /// inside a modal loop.
+        /// </summary>
+        public static void OnForm<T>(Action<T> action, Func<T, bool> match = null) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
                 if (form == null) return;
                 timer.Stop();
                 timer.Dispose();
@@ -88,6 +94,32 @@ namespace UnitedUI.Tests
             WaitFor(() => Define.FrmMain != null && Define.FrmMain.Visible && !Define.FrmMain.IsDisposed, "the main window");
             Pump(200);
             return Define.FrmMain;
+        }
+
+        public static string Port { get { return Environment.GetEnvironmentVariable("JIG_PORT") ?? "/tmp/jig-port"; } }
+
+        /// <summary>Connects through File > Connect, typing the port into the Connect dialog.</summary>
+        public static void Connect(FormMain main, string port)
+        {
+            OnForm<FormPort>(f =>
+            {
+                Get<ComboBox>(f, "cbbPort").Text = port;
+                Get<Button>(f, "Btn_Ok").PerformClick();
+            });
+            Get<ToolStripMenuItem>(main, "tsmiConnect").PerformClick();
+            WaitFor(() => Get<System.IO.Ports.SerialPort>(main, "serialPort").IsOpen, "the port to open");
+        }
+
+        /// <summary>Logs in, connects to the jig stand-in and turns VDD and I2C on from the Jig menu.</summary>
+        public static FormMain PowerOn(Define.LoginIds role)
+        {
+            FormMain main = Login(role);
+            Connect(main, Port);
+            Get<ToolStripMenuItem>(main, "tsmiVdd").PerformClick();
+            Get<ToolStripMenuItem>(main, "tsmiI2c").PerformClick();
+            // Base info sets the relay flag; the next status poll enables the register controls.
+            WaitFor(() => Get<GroupBox>(main, "gbRegister").Enabled, "the register controls after power-up");
+            return main;
         }
     }
 }

@@ -882,6 +882,8 @@ namespace UnitedUI
             // PacketProcess until the dialog closes.
             this.tmrPacketProc.Enabled = false;
             {
+                // Mono's SerialPort never raises DataReceived, so there the port is drained here.
+                if (Type.GetType("Mono.Runtime") != null) this.serialPort_DataReceived(this.serialPort, null);
                 this.PacketProcess();
                 this.DisplayTouchPercent();
 

@@ -1209,8 +1209,11 @@ namespace UnitedUI
 				try
 				{
 					// Decimal is used for the grid so that 0.025 steps show exactly; the double
-					// copy feeds RefPercent.
-					dgvSensitivity[ columnIndex, rowIndex ].Value = Convert.ToDecimal( data ) * 0.025M;
+					// copy feeds RefPercent. An equal value is not set again: Mono raises
+					// CellValueChanged for it, which would write the register and come back here.
+					decimal sensitivity = Convert.ToDecimal( data ) * 0.025M;
+					if ( !sensitivity.Equals( dgvSensitivity[ columnIndex, rowIndex ].Value ) )
+						dgvSensitivity[ columnIndex, rowIndex ].Value = sensitivity;
 					// Channel indexes 1..20 are used here, so the MonData index 0 slot belongs to
 					// the row shown as "D M" in the touch status grid.
 					Define.MonData.GetData( indexOffset ).RefPercent = Convert.ToDouble( data ) * 0.025;

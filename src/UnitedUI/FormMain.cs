@@ -756,9 +756,10 @@ namespace UnitedUI
         /// <param name="e"></param>
         private void RM_5V_Click(object sender, EventArgs e)
         {
-            // The menu item has already toggled its own Checked state, and the toolbar button is
-            // copied from it. ProcRelay then works from these checked states.
+            // The menu item has already toggled its own Checked state; the toolbar button and the
+            // relay value are copied from it before ProcRelay sends them.
             tsbtnVdd.Checked = tsmiVdd.Checked;
+            Define.GV.Relay.HW5V = tsmiVdd.Checked;
             ProcRelay();
         }
 
@@ -769,8 +770,8 @@ namespace UnitedUI
         /// <param name="e"></param>
         private void TBar_5V_Click(object sender, EventArgs e)
         {
-            // The toolbar path writes the relay value directly, while the menu path only mirrors
-            // the check. The two paths do not update the same fields.
+            // The toolbar button has already toggled its own Checked state; the relay value is
+            // taken from it, as the menu path does from the menu item.
             Define.GV.Relay.HW5V = tsbtnVdd.Checked;
             ProcRelay();
         }
@@ -783,6 +784,7 @@ namespace UnitedUI
         private void RM_I2C_Click(object sender, EventArgs e)
         {
             tsbtnI2c.Checked = tsmiI2c.Checked;
+            Define.GV.Relay.HWI2C = tsmiI2c.Checked;
             ProcRelay();
         }
 

@@ -1,0 +1,236 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace UnitedUI.Tests
+{
+    /// <summary>The jig, chip and register jobs, run through FormMain against the jig stand-in.</summary>
+    public class JigTests
+    {
+        private static T Get<T>(object target, string name) { return Ui.Get<T>(target, name); }
+
+        private static void Click(FormMain main, string item) { Get<ToolStripItem>(main, item).PerformClick(); }
+
+        private static string Status(FormMain main) { return Get<ToolStripStatusLabel>(main, "StatusLabel").Text; }
+
+        /// <summary>Clicks a register item and waits until its operation has ended with the status.</summary>
+        private static void RunOperation(FormMain main, string item, string status)
+        {
+            Click(main, item);
+            Ui.WaitFor(() => Get<object>(main, "m_ProgressMode").ToString() == "None" && Status(main) == status, status);
+        }
+
+        [Fact]
+        public void RelaysSwitchFromMenuAndToolbarAndPowerUpLoadsBaseInfo()
+        {
+            Ui.Run(() =>
+            {
+                FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
+                Assert.True(Define.GV.Relay.HW5V && Define.GV.Relay.HWI2C);
+                Assert.Equal(10, Define.SenseLoop);
+                Assert.Equal(1.0, Define.Threshold[19], 3);
+                Assert.All(Define.MonData.ChannelEnable, Assert.True);
+                Assert.True(Get<GroupBox>(main, "gbRegister").Enabled);
+
+                // The next status poll keeps the checks the menu set.
+                Ui.Pump(1500);
+                Assert.True(Get<ToolStripButton>(main, "tsbtnVdd").Checked);
+
+                Click(main, "tsbtnI2c");
+                Ui.WaitFor(() => !Define.GV.Relay.HWI2C && !Get<GroupBox>(main, "gbRegister").Enabled, "I2C off from the toolbar");
+                Ui.Pump(1500);
+                Assert.False(Get<ToolStripMenuItem>(main, "tsmiI2c").Checked);
+                Assert.True(Get<ToolStripMenuItem>(main, "tsmiVdd").Checked);
+
+                Click(main, "tsmiClear");
+                Ui.Pump(1500);
+                Assert.False(Get<ToolStripButton>(main, "tsbtnVdd").Checked);
+
+                Click(main, "tsmiDisconnect");
+                Assert.False(Get<System.IO.Ports.SerialPort>(main, "serialPort").IsOpen);
+                Assert.True(Get<ToolStripMenuItem>(main, "tsmiConnect").Enabled);
+            });
+        }
+
+        [Fact]
+        public void JigVersionsAndSettingsDialogsShowAndChangeValues()
+        {
+            Ui.Run(() =>
+            {
+                FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
+                Click(main, "tsmiJigFwVer");
+                Ui.WaitFor(() => Status(main) == "[TS20 : 1.0.0 : 20261201]", "the firmware version");
+                Click(main, "tsmiJigLibVer");
+                Ui.WaitFor(() => Status(main) == "JIG Lib. Ver. : 1.00", "the library version");
+
+                Ui.OnForm<FormSetI2cSpeed>(f =>
+                {
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text != "", "the current speed");
+                    Get<NumericUpDown>(f, "nudNewI2cSpeed").Value = 200;
+                    Get<Button>(f, "Btn_Change").PerformClick();
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text == "200", "the new speed read back");
+                    f.Close();
+                });
+                Click(main, "tsmiSetI2cSpeed");
+
+                Ui.OnForm<FormSetMonInterval>(f =>
+                {
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldInterval").Text != "", "the current interval");
+                    Get<NumericUpDown>(f, "nudNewInterval").Value = 100;
+                    Get<Button>(f, "Btn_Change").PerformClick();
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldInterval").Text == "100", "the new interval read back");
+                    f.Close();
+                });
+                Click(main, "tsmiSetMonInterval");
+                Assert.Null(Define.FrmChangeMonInterval);
+
+                Ui.OnForm<FormSetI2cAddr>(f =>
+                {
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text != "", "the current address");
+                    Get<DataGridView>(f, "dgvChipID")[0, 0].Value = "5B";
+                    Get<Button>(f, "Btn_Change").PerformClick();
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text == "5B", "the new address echoed");
+                    Get<DataGridView>(f, "dgvChipID")[0, 0].Value = "5A";
+                    Get<Button>(f, "Btn_Change").PerformClick();
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text == "5A", "the address restored");
+                    f.Close();
+                });
+                Click(main, "tsmiSetI2cAddr");
+            });
+        }
+
+        [Fact]
+        public void RegistersReadEditWriteResetAndVerify()
+        {
+            Ui.Run(() =>
+            {
+                FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
+                RunOperation(main, "tsmiSwReset", "IC Reset Success.");
+                RunOperation(main, "tsmiReadReg", "Register Read Success.");
+                Assert.Equal("0A", Define.RegControl.GetRegisterValue("31"));
+                Assert.True(Get<CheckedListBox>(main, "clstChEn").GetItemChecked(19));
+
+                // Edit from the General tab, the register grid and the bit boxes, then write.
+                Get<ComboBox>(main, "cbbClkSel").SelectedIndex = 3;
+                DataGridView grid = Get<DataGridView>(main, "dgvRegister");
+                grid.CurrentCell = grid[1, 4];
+                grid[1, 4].Value = "7";
+                Ui.Call(main, "RegisterCellEndEdit", grid);
+                Get<CheckBox>(main, "chkBit7").Checked = true;
+                Assert.Equal("2C", Define.RegControl.GetRegisterValue("2A"));
+                Assert.Equal("87", Define.RegControl.GetRegisterValue("05"));
+                RunOperation(main, "tsmiWriteReg", "Register Write Success.");
+
+                Define.RegControl.ForceSetVal("2A", "00");
+                Define.RegControl.ForceSetVal("05", "00");
+                RunOperation(main, "tsmiReadReg", "Register Read Success.");
+                Assert.Equal("2C", Define.RegControl.GetRegisterValue("2A"));
+                Assert.Equal("87", Define.RegControl.GetRegisterValue("05"));
+
+                // 03 keeps only channels 17-20, so F5 fails verify there; base info is read again.
+                Define.RegControl.ForceSetVal("03", "F5");
+                bool shown = false;
+                Ui.OnForm<Form>(f => { shown = true; f.Close(); }, f => f.Text == "Write Failed");
+                Click(main, "tsmiWriteRegWithFduty");
+                Ui.WaitFor(() => shown, "the verify failure message");
+                Assert.Equal("Register Write Fail !!", Status(main));
+                Ui.WaitFor(() => Get<bool>(main, "m_bRelayOnFlag"), "base info read again");
+
+                RunOperation(main, "tsmiSwReset", "IC Reset Success.");
+                RunOperation(main, "tsmiReadReg", "Register Read Success.");
+                Assert.Equal("24", Define.RegControl.GetRegisterValue("2A"));
+            });
+        }
+
+        [Fact]
+        public void SingleRegisterReadWriteAndEmptyAddress()
+        {
+            Ui.Run(() =>
+            {
+                FormMain main = Ui.PowerOn(Define.LoginIds.Engineer);
+                DataGridView single = Get<DataGridView>(main, "dgvSingleRegister");
+                single[0, 0].Value = "33";
+                single[1, 0].Value = "30";
+                Get<Button>(main, "btnWriteSingleRegister").PerformClick();
+                Ui.WaitFor(() => Status(main) == "Writing single register done.", "the single write");
+
+                single[1, 0].Value = "00";
+                Get<Button>(main, "btnReadSingleRegister").PerformClick();
+                Ui.WaitFor(() => Status(main) == "Reading single register done.", "the single read");
+                Assert.Equal("30", single[1, 0].Value);
+                Assert.Equal("30", Define.RegControl.GetRegisterValue("33"));
+
+                single[0, 0].Value = "";
+                bool asked = false;
+                Ui.OnForm<Form>(f => { asked = true; f.Close(); }, f => f.Text == "Enter Address");
+                Get<Button>(main, "btnReadSingleRegister").PerformClick();
+                Ui.WaitFor(() => asked, "the message for an empty address");
+
+                RunOperation(main, "tsmiSwReset", "IC Reset Success.");
+            });
+        }
+
+        [Fact]
+        public void RegisterFileSavesAndOpens()
+        {
+            Ui.Run(() =>
+            {
+                FormMain main = Ui.Login(Define.LoginIds.Admin);
+                string file = Path.Combine(Path.GetTempPath(), "registers_test.txt");
+                Define.RegControl.ForceSetVal("17", "A5");
+                Get<SaveFileDialog>(main, "sfdRegister").FileName = file;
+                Ui.Call(main, "saveFileDialog_FileOk", null, new System.ComponentModel.CancelEventArgs());
+                Assert.StartsWith("ADDR:VALUE", File.ReadAllText(file));
+
+                Define.RegControl.ForceSetVal("17", "00");
+                Get<OpenFileDialog>(main, "ofdRegister").FileName = file;
+                Ui.Call(main, "openFileDialog_FileOk", null, new System.ComponentModel.CancelEventArgs());
+                Assert.Equal("A5", Define.RegControl.GetRegisterValue("17"));
+            });
+        }
+
+        [Fact]
+        public void SystemLogRecordsSentPacketsWhileOn()
+        {
+            Ui.Run(() =>
+            {
+                FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
+                Click(main, "tsmiSysLog");
+                Click(main, "tsmiJigLibVer");
+                Ui.Pump(300);
+                Click(main, "tsmiSysLog");
+                string log = Path.Combine(Application.StartupPath, "log", "system_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+                Assert.Contains("[SEND][@HL#]", File.ReadAllText(log));
+            });
+        }
+
+        [Fact]
+        public void ProgressShowsFailureWhenTheJigDoesNotAnswer()
+        {
+            string silent = Path.Combine(Path.GetTempPath(), "jig-silent-port");
+            Process socat = Process.Start("socat", "pty,raw,echo=0,link=" + silent + " pty,raw,echo=0,link=" + silent + "-device");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Ui.WaitFor(() => File.Exists(silent), "the silent line");
+                    FormMain main = Ui.Login(Define.LoginIds.Admin);
+                    Ui.Connect(main, silent);
+                    FormProgress notice = null;
+                    Ui.OnForm<FormProgress>(f => { notice = f; Get<Button>(f, "Btn_Close").PerformClick(); }, f => Get<Button>(f, "Btn_Close").Visible);
+                    DateTime start = DateTime.Now;
+                    Ui.Call(main, "GM_ChipReset_Click", null, EventArgs.Empty);
+                    Ui.WaitFor(() => notice != null && !notice.Visible && Status(main) == "IC Reset Fail !!", "the failure notice", 10000);
+                    Assert.InRange((DateTime.Now - start).TotalSeconds, 2.5, 9);
+                });
+            }
+            finally
+            {
+                socat.Kill();
+            }
+        }
+    }
+}
