@@ -12,6 +12,7 @@ if [ -z "${DISPLAY:-}" ]; then
     Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
     PIDS+=($!)
     export DISPLAY=:97
+    while [ ! -e /tmp/.X11-unix/X97 ]; do sleep 0.1; done
 fi
 
 # The jig stand-in: a pseudo-terminal pair, the program on /tmp/jig-port and the stand-in on

@@ -1,5 +1,5 @@
 // Stand-in for the maker's ADLib library (not served by any registry): a monitoring log file with
-// a header line and one time-stamped line per Print.
+// a header line and one time-stamped line per Print. Path ends with its separator.
 using System;
 using System.IO;
 
@@ -16,7 +16,7 @@ namespace ADLib
             try
             {
                 Directory.CreateDirectory(Path);
-                string file = System.IO.Path.Combine(Path, PrefixFileName + "_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+                string file = Path + PrefixFileName + "_" + DateTime.Now.ToString("yyyyMMdd") + ".log";
                 lock (this)
                 {
                     if (!File.Exists(file))
