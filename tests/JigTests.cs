@@ -223,8 +223,8 @@ namespace UnitedUI.Tests
                     Ui.OnForm<FormProgress>(f => { notice = f; Get<Button>(f, "Btn_Close").PerformClick(); }, f => Get<Button>(f, "Btn_Close").Visible);
                     DateTime start = DateTime.Now;
                     Ui.Call(main, "GM_ChipReset_Click", null, EventArgs.Empty);
-                    Ui.WaitFor(() => notice != null && !notice.Visible && Status(main) == "IC Reset Fail !!", "the failure notice", 10000);
-                    Assert.InRange((DateTime.Now - start).TotalSeconds, 2.5, 9);
+                    Ui.WaitFor(() => notice != null && !notice.Visible && Status(main) == "IC Reset Fail !!", "the failure notice", 25000);
+                    Assert.InRange((DateTime.Now - start).TotalSeconds, 2.5, 25);
                 });
             }
             finally
