@@ -20,6 +20,7 @@ fi
 dotnet build stubs/jig
 mkdir -p stubs/jig/bin
 gcc -shared -fPIC -O2 -o stubs/jig/bin/ptymodem.so stubs/jig/ptymodem.c -ldl
+rm -f /tmp/jig-port /tmp/jig-device
 socat pty,raw,echo=0,link=/tmp/jig-port pty,raw,echo=0,link=/tmp/jig-device &
 PIDS+=($!)
 while [ ! -e /tmp/jig-device ]; do sleep 0.1; done
