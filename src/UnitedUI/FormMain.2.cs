@@ -344,7 +344,7 @@ namespace UnitedUI
                 this.InitPercent();
             }
 
-            // Percent data is shown only together with touch. Touch alone gives Touch, touch with
+            // Percent data is shown only together with touch. Touch alone gives TOUCHONLY, touch with
             // either percent mode gives ALL, and anything else gives None.
             if (tsbtnTouch.Checked && !tsbtnPercent.Checked && !tsmiPercentOneChannel.Checked)
             {
