@@ -12,14 +12,12 @@ namespace UnitedUI.Tests
     {
         private static T Get<T>(object target, string name) { return Ui.Get<T>(target, name); }
 
-        private static void Click(FormMain main, string item) { Get<ToolStripItem>(main, item).PerformClick(); }
-
         private static string Status(FormMain main) { return Get<ToolStripStatusLabel>(main, "StatusLabel").Text; }
 
         /// <summary>Clicks a register item and waits until its operation has ended with the status.</summary>
         private static void RunOperation(FormMain main, string item, string status)
         {
-            Click(main, item);
+            Ui.Click(main, item);
             Ui.WaitFor(() => Get<object>(main, "m_ProgressMode").ToString() == "None" && Status(main) == status, status);
         }
 
@@ -39,17 +37,17 @@ namespace UnitedUI.Tests
                 Ui.Pump(1500);
                 Assert.True(Get<ToolStripButton>(main, "tsbtnVdd").Checked);
 
-                Click(main, "tsbtnI2c");
+                Ui.Click(main, "tsbtnI2c");
                 Ui.WaitFor(() => !Define.GV.Relay.HWI2C && !Get<GroupBox>(main, "gbRegister").Enabled, "I2C off from the toolbar");
                 Ui.Pump(1500);
                 Assert.False(Get<ToolStripMenuItem>(main, "tsmiI2c").Checked);
                 Assert.True(Get<ToolStripMenuItem>(main, "tsmiVdd").Checked);
 
-                Click(main, "tsmiClear");
+                Ui.Click(main, "tsmiClear");
                 Ui.Pump(1500);
                 Assert.False(Get<ToolStripButton>(main, "tsbtnVdd").Checked);
 
-                Click(main, "tsmiDisconnect");
+                Ui.Click(main, "tsmiDisconnect");
                 Assert.False(Get<System.IO.Ports.SerialPort>(main, "serialPort").IsOpen);
                 Assert.True(Get<ToolStripMenuItem>(main, "tsmiConnect").Enabled);
             });
@@ -61,9 +59,9 @@ namespace UnitedUI.Tests
             Ui.Run(() =>
             {
                 FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
-                Click(main, "tsmiJigFwVer");
+                Ui.Click(main, "tsmiJigFwVer");
                 Ui.WaitFor(() => Status(main) == "[TS20 : 1.0.0 : 20261201]", "the firmware version");
-                Click(main, "tsmiJigLibVer");
+                Ui.Click(main, "tsmiJigLibVer");
                 Ui.WaitFor(() => Status(main) == "JIG Lib. Ver. : 1.00", "the library version");
 
                 Ui.OnForm<FormSetI2cSpeed>(f =>
@@ -74,7 +72,7 @@ namespace UnitedUI.Tests
                     Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text == "200", "the new speed read back");
                     f.Close();
                 });
-                Click(main, "tsmiSetI2cSpeed");
+                Ui.Click(main, "tsmiSetI2cSpeed");
 
                 Ui.OnForm<FormSetMonInterval>(f =>
                 {
@@ -84,7 +82,7 @@ namespace UnitedUI.Tests
                     Ui.WaitFor(() => Get<TextBox>(f, "txtOldInterval").Text == "100", "the new interval read back");
                     f.Close();
                 });
-                Click(main, "tsmiSetMonInterval");
+                Ui.Click(main, "tsmiSetMonInterval");
                 Assert.Null(Define.FrmChangeMonInterval);
 
                 Ui.OnForm<FormSetI2cAddr>(f =>
@@ -98,7 +96,7 @@ namespace UnitedUI.Tests
                     Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text == "5A", "the address restored");
                     f.Close();
                 });
-                Click(main, "tsmiSetI2cAddr");
+                Ui.Click(main, "tsmiSetI2cAddr");
             });
         }
 
@@ -134,7 +132,7 @@ namespace UnitedUI.Tests
                 Define.RegControl.ForceSetVal("03", "F5");
                 bool shown = false;
                 Ui.OnForm<Form>(f => { shown = true; f.Close(); }, f => f.Text == "Write Failed");
-                Click(main, "tsmiWriteRegWithFduty");
+                Ui.Click(main, "tsmiWriteRegWithFduty");
                 Ui.WaitFor(() => shown, "the verify failure message");
                 Assert.Equal("Register Write Fail !!", Status(main));
                 Ui.WaitFor(() => Get<bool>(main, "m_bRelayOnFlag"), "base info read again");
@@ -198,10 +196,10 @@ namespace UnitedUI.Tests
             Ui.Run(() =>
             {
                 FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
-                Click(main, "tsmiSysLog");
-                Click(main, "tsmiJigLibVer");
+                Ui.Click(main, "tsmiSysLog");
+                Ui.Click(main, "tsmiJigLibVer");
                 Ui.Pump(300);
-                Click(main, "tsmiSysLog");
+                Ui.Click(main, "tsmiSysLog");
                 string log = Path.Combine(Application.StartupPath, "log", "system_" + DateTime.Now.ToString("yyyyMMdd") + ".log");
                 Assert.Contains("[SEND][@HL#]", File.ReadAllText(log));
             });

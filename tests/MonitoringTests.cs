@@ -12,8 +12,6 @@ namespace UnitedUI.Tests
     {
         private static T Get<T>(object target, string name) { return Ui.Get<T>(target, name); }
 
-        private static void Click(FormMain main, string item) { Get<ToolStripItem>(main, item).PerformClick(); }
-
         private static int TouchedChannel()
         {
             return Enumerable.Range(1, 20).FirstOrDefault(ch => Define.MonData.GetData(ch).Touch);
@@ -26,14 +24,14 @@ namespace UnitedUI.Tests
             {
                 FormMain main = Ui.PowerOn(Define.LoginIds.Engineer);
                 DataGridView grid = Get<DataGridView>(main, "dgvTouchStatus");
-                Click(main, "tsmiTouch");
+                Ui.Click(main, "tsmiTouch");
                 Ui.WaitFor(() => TouchedChannel() != 0, "a touched channel");
                 int first = TouchedChannel();
                 Ui.Pump(100);
                 Assert.Equal(System.Drawing.SystemColors.HotTrack, grid.Rows[TouchedChannel()].DefaultCellStyle.BackColor);
                 Ui.WaitFor(() => TouchedChannel() != first && TouchedChannel() != 0, "the touch to move", 4000);
 
-                Click(main, "tsbtnTouch");
+                Ui.Click(main, "tsbtnTouch");
                 Assert.Equal(0, TouchedChannel());
                 Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(System.Drawing.Color.White, r.DefaultCellStyle.BackColor));
             });
@@ -46,7 +44,7 @@ namespace UnitedUI.Tests
             {
                 FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
                 DataGridView grid = Get<DataGridView>(main, "dgvTouchStatus");
-                Click(main, "tsmiPercent");
+                Ui.Click(main, "tsmiPercent");
                 Assert.True(Get<ToolStripButton>(main, "tsbtnTouch").Checked);
                 Ui.WaitFor(() => TouchedChannel() != 0 && Define.MonData.GetData(TouchedChannel()).DAvgPercent > 0, "percent data");
                 Ui.Pump(100);
@@ -57,11 +55,11 @@ namespace UnitedUI.Tests
                 Assert.InRange(double.Parse(((string)grid[1, other].Value).Replace(" %", "")), 0.001, Define.Threshold[other - 1]);
 
                 // Percent2: one sample a value, no averaging.
-                Click(main, "tsmiPercent");
-                Click(main, "tsmiPercentOneChannel");
+                Ui.Click(main, "tsmiPercent");
+                Ui.Click(main, "tsmiPercentOneChannel");
                 Define.AverageCnt = 1000;
                 Ui.WaitFor(() => Define.MonData.GetData(other).DAvgPercent > 0, "one-channel percent data");
-                Click(main, "tsmiPercentOneChannel");
+                Ui.Click(main, "tsmiPercentOneChannel");
                 Define.AverageCnt = 1;
                 Assert.Equal("0.000 %", grid[1, other].Value);
             });
@@ -109,9 +107,9 @@ namespace UnitedUI.Tests
             Ui.Run(() =>
             {
                 FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
-                Click(main, "tsmiPercent");
+                Ui.Click(main, "tsmiPercent");
                 Ui.WaitFor(() => Get<ToolStripItem>(main, "tsmiGraph").Enabled, "the graph item", 3000);
-                Click(main, "tsmiGraph");
+                Ui.Click(main, "tsmiGraph");
                 FormGraphEx graph = Application.OpenForms.OfType<FormGraphEx>().Single();
                 Ui.WaitFor(() => graph.DisplayOn, "the graph window");
                 Ui.WaitFor(() => Get<System.Collections.Generic.List<double[]>[]>(graph, "m_samples")[1].Count > 3, "samples in the graph");
@@ -120,7 +118,7 @@ namespace UnitedUI.Tests
 
                 graph.Close();
                 Ui.Pump(200);
-                Click(main, "tsmiGraph");
+                Ui.Click(main, "tsmiGraph");
                 Ui.WaitFor(() => Application.OpenForms.OfType<FormGraphEx>().Any(f => f != graph && f.DisplayOn), "the graph reopened");
             });
         }
@@ -131,8 +129,8 @@ namespace UnitedUI.Tests
             Ui.Run(() =>
             {
                 FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
-                Click(main, "tsmiTouch");
-                Click(main, "tsmiMfm");
+                Ui.Click(main, "tsmiTouch");
+                Ui.Click(main, "tsmiMfm");
                 FormMfm mfm = Application.OpenForms.OfType<FormMfm>().Single();
                 Assert.True(Define.MonMfm);
                 Assert.False(Get<ToolStripMenuItem>(main, "tsmiTouch").Checked);
@@ -142,9 +140,9 @@ namespace UnitedUI.Tests
                 mfm.Close();
                 Assert.False(Define.MonMfm);
 
-                Click(main, "tsbtnMfm");
+                Ui.Click(main, "tsbtnMfm");
                 mfm = Application.OpenForms.OfType<FormMfm>().Single();
-                Click(main, "tsbtnVdd");
+                Ui.Click(main, "tsbtnVdd");
                 Ui.WaitFor(() => mfm.IsDisposed || !mfm.Visible, "the MFM window to close with the relay");
                 Assert.False(Define.MonMfm);
             });
@@ -162,13 +160,13 @@ namespace UnitedUI.Tests
                 string mfmLog = Path.Combine(dir, "mfm", "MFM_DATA_CH_3_" + day + ".log");
                 foreach (string file in new[] { touchLog, mfmLog }) if (File.Exists(file)) File.Delete(file);
 
-                Click(main, "tsmiMonLog");
-                Click(main, "tsmiPercent");
+                Ui.Click(main, "tsmiMonLog");
+                Ui.Click(main, "tsmiPercent");
                 Ui.WaitFor(() => File.Exists(touchLog) && File.ReadAllLines(touchLog).Length > 3, "touch log lines");
-                Click(main, "tsmiPercent");
-                Click(main, "tsmiMfm");
+                Ui.Click(main, "tsmiPercent");
+                Ui.Click(main, "tsmiMfm");
                 Ui.WaitFor(() => File.Exists(mfmLog) && File.ReadAllLines(mfmLog).Length > 2, "MFM log lines");
-                Click(main, "tsmiMonLog");
+                Ui.Click(main, "tsmiMonLog");
 
                 string[] touch = File.ReadAllLines(touchLog);
                 Assert.EndsWith(" CH_DM(%) CH_1", touch[0].Substring(0, touch[0].IndexOf(" CH_2")));

@@ -78,6 +78,12 @@ namespace UnitedUI.Tests
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
+        /// <summary>Clicks a menu item or toolbar button of the main window, as a user does.</summary>
+        public static void Click(FormMain main, string item)
+        {
+            Get<ToolStripItem>(main, item).PerformClick();
+        }
+
         public static object Call(object target, string name, params object[] args)
         {
             return target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
