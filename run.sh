@@ -5,6 +5,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# The forms' font, 맑은 고딕, is not on Debian: this points it at NanumGothic, of the same size.
+export FONTCONFIG_FILE="$PWD/stubs/fonts/fonts.conf"
 PIDS=()
 trap 'kill "${PIDS[@]}" 2>/dev/null || true' EXIT
 

@@ -6,6 +6,11 @@ namespace UnitedUI.Tests
 {
     public class StartTests
     {
+        private static System.Collections.Generic.IEnumerable<Control> Shown(Control parent)
+        {
+            return parent.Controls.Cast<Control>().Where(c => c.Visible).SelectMany(c => new[] { c }.Concat(Shown(c)));
+        }
+
         [Theory]
         [InlineData("Admin", 880, true)]
         [InlineData("Engineer", 880, false)]
@@ -18,6 +23,9 @@ namespace UnitedUI.Tests
                 FormMain main = Ui.Login(role);
                 Assert.False(Define.FrmLogin.Visible);
                 Assert.Equal(width, main.Width);
+                // The forms' font lays the window out as designed: every control shown lies inside it.
+                System.Drawing.Rectangle client = main.RectangleToScreen(main.ClientRectangle);
+                Assert.All(Shown(main), c => Assert.True(client.Contains(c.RectangleToScreen(c.ClientRectangle)), c.Name + " lies outside the window"));
                 TabControl tabs = Ui.Get<TabControl>(main, "tcRegister");
                 Assert.Equal(adminTabs, tabs.TabPages.Contains(Ui.Get<TabPage>(main, "tpAdmin1")));
 
@@ -30,6 +38,20 @@ namespace UnitedUI.Tests
 
                 Ui.Get<ToolStripMenuItem>(main, "tsmiLogout").PerformClick();
                 Ui.WaitFor(() => main.IsDisposed && Define.FrmLogin.Visible, "the login window after logout");
+            });
+        }
+
+        [Fact]
+        public void AboutShowsTheVersion()
+        {
+            Ui.Run(() =>
+            {
+                FormMain main = Ui.Login(Define.LoginIds.Work);
+                string text = null;
+                Ui.OnForm<FormAbout>(f => { text = Ui.Get<Label>(f, "lblAbout").Text; f.Close(); });
+                Ui.Click(main, "tsmiAbout");
+                // The whole number fits on the label's second line.
+                Assert.Matches(@"^UnitedUI\r?\nVersion \d+(\.\d+)*$", text);
             });
         }
 
