@@ -140,7 +140,25 @@ namespace UnitedUI.Tests
                 RunOperation(main, "tsmiSwReset", "IC Reset Success.");
                 RunOperation(main, "tsmiReadReg", "Register Read Success.");
                 Assert.Equal("24", Define.RegControl.GetRegisterValue("2A"));
+
+                // Clicks on the Values tab show the bits of the register clicked and change none.
+                string values = Define.RegControl.GetWriteStr(true);
+                Get<TabControl>(main, "tcRegister").SelectedTab = Get<TabPage>(main, "tpValues");
+                Ui.Pump(200);
+                grid.CurrentCell = grid[5, 7];
+                grid.CurrentCell = grid[1, 4];
+                Assert.Equal(Define.RegControl.GetRegisterName("05"), Get<Label>(main, "lblRegName").Text);
+                Assert.Equal(values, Define.RegControl.GetWriteStr(true));
             });
+        }
+
+        /// <summary>Types into a cell of the grid and ends the edit, as a user does with Enter.</summary>
+        private static void Edit(DataGridView grid, int column, string text)
+        {
+            grid.CurrentCell = grid[column, 0];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
         }
 
         [Fact]
@@ -148,18 +166,29 @@ namespace UnitedUI.Tests
         {
             Ui.Run(() =>
             {
-                FormMain main = Ui.PowerOn(Define.LoginIds.Engineer);
+                FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
                 DataGridView single = Get<DataGridView>(main, "dgvSingleRegister");
-                single[0, 0].Value = "33";
-                single[1, 0].Value = "30";
+                DataGridView grid = Get<DataGridView>(main, "dgvRegister");
+                // No register cell clicked yet: the address edit selects 2A in the grid.
+                Edit(single, 0, "2a");
+                Get<Button>(main, "btnReadSingleRegister").PerformClick();
+                Ui.WaitFor(() => Status(main) == "Reading single register done.", "the single read");
+                Assert.Equal("24", single[1, 0].Value);
+
+                // After a click on register 01, the bit boxes still go to the register typed.
+                grid.CurrentCell = grid[1, 0];
+                string reg01 = Define.RegControl.GetRegisterValue("01");
+                Edit(single, 0, "33");
+                Edit(single, 1, "30");
                 Get<Button>(main, "btnWriteSingleRegister").PerformClick();
                 Ui.WaitFor(() => Status(main) == "Writing single register done.", "the single write");
 
-                single[1, 0].Value = "00";
+                Edit(single, 1, "00");
                 Get<Button>(main, "btnReadSingleRegister").PerformClick();
                 Ui.WaitFor(() => Status(main) == "Reading single register done.", "the single read");
                 Assert.Equal("30", single[1, 0].Value);
                 Assert.Equal("30", Define.RegControl.GetRegisterValue("33"));
+                Assert.Equal(reg01, Define.RegControl.GetRegisterValue("01"));
 
                 single[0, 0].Value = "";
                 bool asked = false;

@@ -17,6 +17,24 @@ namespace UnitedUI.Tests
             return Enumerable.Range(1, 20).FirstOrDefault(ch => Define.MonData.GetData(ch).Touch);
         }
 
+        /// <summary>Whether the touched channel's row shows lit on the screen, as a user sees it.</summary>
+        private static bool TouchedRowLitOnScreen(DataGridView grid)
+        {
+            int touched = TouchedChannel();
+            if (touched == 0) return false;
+            using (System.Drawing.Bitmap pixel = new System.Drawing.Bitmap(1, 1))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(pixel))
+            {
+                for (int column = 0; column < 2; column++)
+                {
+                    System.Drawing.Rectangle cell = grid.RectangleToScreen(grid.GetCellDisplayRectangle(column, touched, false));
+                    g.CopyFromScreen(cell.X + 3, cell.Y + 3, 0, 0, pixel.Size);
+                    if (pixel.GetPixel(0, 0).ToArgb() != System.Drawing.SystemColors.HotTrack.ToArgb()) return false;
+                }
+            }
+            return true;
+        }
+
         [Fact]
         public void TouchLightsTheTouchedChannelAndStopClears()
         {
@@ -29,6 +47,7 @@ namespace UnitedUI.Tests
                 int first = TouchedChannel();
                 Ui.Pump(100);
                 Assert.Equal(System.Drawing.SystemColors.HotTrack, grid.Rows[TouchedChannel()].DefaultCellStyle.BackColor);
+                Ui.WaitFor(() => TouchedRowLitOnScreen(grid), "the touched row lit on the screen", 2000);
                 Ui.WaitFor(() => TouchedChannel() != first && TouchedChannel() != 0, "the touch to move", 4000);
 
                 Ui.Click(main, "tsbtnTouch");
@@ -48,6 +67,7 @@ namespace UnitedUI.Tests
                 Assert.True(Get<ToolStripButton>(main, "tsbtnTouch").Checked);
                 Ui.WaitFor(() => TouchedChannel() != 0 && Define.MonData.GetData(TouchedChannel()).DAvgPercent > 0, "percent data");
                 Ui.Pump(100);
+                Ui.WaitFor(() => TouchedRowLitOnScreen(grid), "the touched row lit on the screen", 2000);
                 int touched = TouchedChannel();
                 Assert.True(Define.MonData.GetData(touched).DAvgPercent > Define.Threshold[touched - 1]);
                 int other = touched == 1 ? 2 : 1;

@@ -1123,6 +1123,9 @@ namespace UnitedUI
                 if (dgv[col_index, row_index].Value.ToString() == addr)
                 {
                     dgv[col_index, row_index].Selected = true;
+                    // ChkBoxToRegister writes the bit boxes to the current cell, so the register is
+                    // made current too (Mono has no current cell until one is clicked).
+                    dgv.CurrentCell = dgv[col_index, row_index];
                     break;
                 }
 

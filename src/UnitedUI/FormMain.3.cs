@@ -649,6 +649,8 @@ namespace UnitedUI
 				}
 			}
 
+			// Mono does not repaint a row when only its DefaultCellStyle colours change.
+			dgvTouchStatus.Invalidate();
 		}
 		/// -------------------------------------------------
 		/// <summary>

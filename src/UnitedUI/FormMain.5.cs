@@ -600,6 +600,9 @@ namespace UnitedUI
 
 		private void dgvRegister_CellEnter(object sender, DataGridViewCellEventArgs e)
 		{
+			// Mono raises CellEnter before it moves the selection to the entered cell.
+			dgvRegister.ClearSelection();
+			dgvRegister[e.ColumnIndex, e.RowIndex].Selected = true;
 			DisplayBits();
 		}
 
