@@ -148,7 +148,26 @@ namespace UnitedUI.Tests
                 grid.CurrentCell = grid[5, 7];
                 grid.CurrentCell = grid[1, 4];
                 Assert.Equal(Define.RegControl.GetRegisterName("05"), Get<Label>(main, "lblRegName").Text);
+                Assert.Equal("DCDIF", Get<CheckBox>(main, "chkBit7").Text);
+                Assert.Equal("MFM_SEC_OPT", Get<CheckBox>(main, "chkBit1").Text);
                 Assert.Equal(values, Define.RegControl.GetWriteStr(true));
+            });
+        }
+
+        [Fact]
+        public void BitBoxesOpenOnlyTheFieldBitsToAnEngineer()
+        {
+            Ui.Run(() =>
+            {
+                FormMain main = Ui.PowerOn(Define.LoginIds.Engineer);
+                RunOperation(main, "tsmiReadReg", "Register Read Success.");
+                // 03 holds channels 17-20 in bits 0-3.
+                DataGridView grid = Get<DataGridView>(main, "dgvRegister");
+                grid.CurrentCell = grid[1, 2];
+                Assert.Equal(new[] { true, true, true, true, false, false, false, false },
+                    Enumerable.Range(0, 8).Select(k => Get<CheckBox>(main, "chkBit" + k).Enabled));
+                Get<CheckBox>(main, "chkBit0").Checked = false;
+                Assert.Equal("0E", Define.RegControl.GetRegisterValue("03"));
             });
         }
 

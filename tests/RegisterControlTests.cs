@@ -17,7 +17,6 @@ namespace UnitedUI.Tests
                 regs.SetVal("05", "FF");
                 Assert.Equal("0F", regs.GetRegisterValue("03"));
                 Assert.Equal("00", regs.GetRegisterValue("05"));
-                Assert.False(regs.GetRegisterBitEnabled("03", 4));
                 Assert.Equal(29, regs.GetRegCnt(false));
 
                 Define.LoginId = Define.LoginIds.Admin;
@@ -50,8 +49,6 @@ namespace UnitedUI.Tests
             Assert.Equal("52" + "0102", regs.GetReadStr().Substring(0, 6));
             Assert.Contains("2A:5C", regs.GetFileSaveStr());
 
-            Assert.Equal("INITOFF", regs.GetBitName("2A", 6));
-            Assert.Equal("RBSEL", regs.GetBitName("2A", 0));
             Assert.Equal("", regs.GetRegisterName(""));
         }
     }

@@ -420,8 +420,8 @@ namespace UnitedUI
 					// Admin
 					if ( Define.LoginId == Define.LoginIds.Admin )
 					{
-						// Checkbox k shows bit 7 - k, so index 0 is the most significant bit on
-						// screen.
+						// Checkbox k shows bit k; the register map counts bits from the most
+						// significant, so it is asked for 7 - k.
 						toolTip.SetToolTip( m_lsBitVal[ k ], Define.RegControl.GetBitName( regAddr, 7 - k ) );
 						m_lsBitVal[ k ].Text = Define.RegControl.GetBitName( regAddr, 7 - k );
 						m_lsBitVal[ k ].Enabled = true;

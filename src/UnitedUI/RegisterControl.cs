@@ -155,14 +155,16 @@ namespace UnitedUI
             return HasRegister(addr) ? Registers[addr].Name : "";
         }
 
-        public string GetBitName(string addr, int bit)
+        /// <summary>Index 0 is bit 7: the bit boxes ask for bit k as 7 - k.</summary>
+        public string GetBitName(string addr, int index)
         {
-            return HasRegister(addr) ? (Registers[addr].BitNames[bit] ?? "") : "";
+            return HasRegister(addr) ? (Registers[addr].BitNames[7 - index] ?? "") : "";
         }
 
-        public bool GetRegisterBitEnabled(string addr, int bit)
+        /// <summary>Index 0 is bit 7, as for GetBitName.</summary>
+        public bool GetRegisterBitEnabled(string addr, int index)
         {
-            return HasRegister(addr) && (Registers[addr].EnabledMask & (1 << bit)) != 0;
+            return HasRegister(addr) && (Registers[addr].EnabledMask & (0x80 >> index)) != 0;
         }
 
         public string GetRegisterValue(string addr)
