@@ -1124,7 +1124,7 @@ namespace UnitedUI
                 {
                     dgv[col_index, row_index].Selected = true;
                     // ChkBoxToRegister writes the bit boxes to the current cell, so the register is
-                    // made current too (Mono has no current cell until one is clicked).
+                    // made current too (Mono has none until the grid is shown or clicked).
                     dgv.CurrentCell = dgv[col_index, row_index];
                     break;
                 }
