@@ -120,6 +120,11 @@ namespace UnitedUI.Tests
                 Get<CheckBox>(main, "chkBit7").Checked = true;
                 Assert.Equal("2C", Define.RegControl.GetRegisterValue("2A"));
                 Assert.Equal("87", Define.RegControl.GetRegisterValue("05"));
+                // A value past one byte is taken as 00.
+                grid.CurrentCell = grid[1, 5];
+                grid[1, 5].Value = "100";
+                Ui.Call(main, "RegisterCellEndEdit", grid);
+                Assert.Equal("00", Define.RegControl.GetRegisterValue("06"));
                 RunOperation(main, "tsmiWriteReg", "Register Write Success.");
 
                 Define.RegControl.ForceSetVal("2A", "00");
@@ -150,6 +155,9 @@ namespace UnitedUI.Tests
                 Assert.Equal(Define.RegControl.GetRegisterName("05"), Get<Label>(main, "lblRegName").Text);
                 Assert.Equal("DCDIF", Get<CheckBox>(main, "chkBit7").Text);
                 Assert.Equal("MFM_SEC_OPT", Get<CheckBox>(main, "chkBit1").Text);
+                // With no channel in the sensitivity box, a new sensitivity sets nothing.
+                Get<ComboBox>(main, "cbbSensitivity").SelectedIndex = -1;
+                Get<NumericUpDown>(main, "nudSensitivity").Value = 1.5M;
                 Assert.Equal(values, Define.RegControl.GetWriteStr(true));
             });
         }
@@ -188,6 +196,8 @@ namespace UnitedUI.Tests
                 FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
                 DataGridView single = Get<DataGridView>(main, "dgvSingleRegister");
                 DataGridView grid = Get<DataGridView>(main, "dgvRegister");
+                // Line noise with a tail and no head is dropped; the replies after it still come.
+                Define.RecvDataQue.Enqueue("12#");
                 // No register cell clicked yet: the address edit selects 2A in the grid.
                 Edit(single, 0, "2a");
                 Get<Button>(main, "btnReadSingleRegister").PerformClick();
@@ -208,6 +218,13 @@ namespace UnitedUI.Tests
                 Assert.Equal("30", single[1, 0].Value);
                 Assert.Equal("30", Define.RegControl.GetRegisterValue("33"));
                 Assert.Equal(reg01, Define.RegControl.GetRegisterValue("01"));
+
+                // A value past one byte, or a cleared cell's DBNull, is taken as 00.
+                Edit(single, 1, "1ff");
+                Assert.Equal("00", Define.RegControl.GetRegisterValue("33"));
+                single[1, 0].Value = DBNull.Value;
+                Ui.Call(main, "DgvSingleRegisterCellEndEdit");
+                Assert.Equal("00", single[1, 0].Value);
 
                 single[0, 0].Value = "";
                 bool asked = false;

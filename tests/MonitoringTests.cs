@@ -82,6 +82,13 @@ namespace UnitedUI.Tests
                 Ui.Click(main, "tsmiPercentOneChannel");
                 Define.AverageCnt = 1;
                 Assert.Equal("0.000 %", grid[1, other].Value);
+
+                // The jig reporting its relays off unchecks Percent2 too.
+                ToolStripMenuItem percent2 = Get<ToolStripMenuItem>(main, "tsmiPercentOneChannel");
+                percent2.PerformClick();
+                Define.RecvDataQue.Enqueue("$HR80#");
+                Ui.WaitFor(() => !percent2.Enabled, "monitoring off with the relays");
+                Assert.False(percent2.Checked);
             });
         }
 
@@ -149,14 +156,19 @@ namespace UnitedUI.Tests
             Ui.Run(() =>
             {
                 FormMain main = Ui.PowerOn(Define.LoginIds.Admin);
-                Ui.Click(main, "tsmiTouch");
+                // Percent2 starts touch too; MFM stops both.
+                Ui.Click(main, "tsmiPercentOneChannel");
                 Ui.Click(main, "tsmiMfm");
                 FormMfm mfm = Application.OpenForms.OfType<FormMfm>().Single();
                 Assert.True(Define.MonMfm);
                 Assert.False(Get<ToolStripMenuItem>(main, "tsmiTouch").Checked);
+                Assert.False(Get<ToolStripMenuItem>(main, "tsmiPercentOneChannel").Checked);
                 DataGridView grid = Get<DataGridView>(mfm, "dgvMfm");
                 // Channel 2, MFM 1 (the second): sense 2000 + 50 * 2 + 10 * 2.
                 Ui.WaitFor(() => Equals(grid[3, 2].Value, 2120), "MFM data in the window");
+                Define.MonData.ClearPercent();
+                Ui.Pump(500);
+                Assert.Equal(0, Define.MonData.GetData(1).DAvgPercent);
                 mfm.Close();
                 Assert.False(Define.MonMfm);
 

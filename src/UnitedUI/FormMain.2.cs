@@ -372,15 +372,17 @@ namespace UnitedUI
 
         private void MM_AverCntSet_Click(object sender, EventArgs e)
         {
-            FormAverageCntSet frm = new FormAverageCntSet();
-            frm.ShowDialog();
+            using (FormAverageCntSet frm = new FormAverageCntSet())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void MM_Mfm_Click(object sender, EventArgs e)
         {
-            // Before the MFM window opens, touch and percent are unchecked so their commands go
-            // out as stop commands. The status timer is paused meanwhile, so no status read
-            // interleaves with these commands.
+            // Before the MFM window opens, touch and both percent modes are unchecked so their
+            // commands go out as stop commands. The status timer is paused meanwhile, so no status
+            // read interleaves with these commands.
             if (Define.MonMfm == false)
             {
                 tmrHwStat.Enabled = false;
@@ -395,6 +397,11 @@ namespace UnitedUI
                     tsmiPercent.Checked = false;
                     tsbtnPercent.Checked = false;
                     this.Send_Percent();
+                }
+                if (tsmiPercentOneChannel.Checked)
+                {
+                    tsmiPercentOneChannel.Checked = false;
+                    this.Send_PercentOneChannel();
                 }
                 this.m_FormMfm = new FormMfm();
                 this.m_FormMfm.Show();
@@ -580,7 +587,7 @@ namespace UnitedUI
                 this.tsmiTouch.Checked = false;
                 this.tsbtnPercent.Checked = false;
                 this.tsbtnTouch.Checked = false;
-                this.tsmiPercentOneChannel.Enabled = false;
+                this.tsmiPercentOneChannel.Checked = false;
                 this.InitTouch();
                 this.InitPercent();
                 // These checks always pass, because the boxes were just unchecked. Both buffers

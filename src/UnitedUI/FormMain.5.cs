@@ -17,6 +17,11 @@ namespace UnitedUI
 		private void SetSensitivties()
 		{
 			int num;
+			// With no channel selected (index -1) there is no cell to set.
+			if (cbbSensitivity.SelectedIndex < 0)
+			{
+				return;
+			}
 			if (cbbSensitivity.SelectedIndex == 0)
 			{
 				// Fills both value columns of every row with the same three-decimal text; each
@@ -41,8 +46,6 @@ namespace UnitedUI
 			}
 			try
 			{
-				// If the combo index points past the grid rows the indexer throws; the catch
-				// repeats the same indexer and may throw again.
 				DataGridViewCell dataGridViewCell3 = dgvSensitivity[num2, num];
 				decimal value = nudSensitivity.Value;
 				dataGridViewCell3.Value = value.ToString("F3");
@@ -459,16 +462,16 @@ namespace UnitedUI
 			// Column 0 holds the address and column 1 the value; any typed hex is normalised to
 			// two uppercase digits, and bad or empty input becomes "00".
 			int columnIndex = dgvSingleRegister.CurrentCellAddress.X;
-			string text = (string)dgvSingleRegister[columnIndex, 0].Value;
+			// A cleared cell may hold DBNull, which is handled as empty.
+			string text = dgvSingleRegister[columnIndex, 0].Value as string;
 			try
 			{
 				if (text == null)
 				{
 					throw new Exception();
 				}
-				// Convert.ToInt16 accepts up to four hex digits, so "1FF" formats as "1FF" rather
-				// than two digits.
-				int num = Convert.ToInt16(text, 16);
+				// Only one byte is taken; "1FF" does not fit and becomes "00".
+				int num = Convert.ToByte(text, 16);
 				text = $"{num:X2}";
 			}
 			catch (Exception)
@@ -644,10 +647,10 @@ namespace UnitedUI
 				}
 				try
 				{
-					int num = Convert.ToInt16(text, 16);
+					int num = Convert.ToByte(text, 16);
 					text = $"{num:X2}";
 				}
-				catch (FormatException)
+				catch (Exception)
 				{
 					text = "00";
 				}

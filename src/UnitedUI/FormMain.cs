@@ -770,8 +770,9 @@ namespace UnitedUI
         /// <param name="e"></param>
         private void TBar_5V_Click(object sender, EventArgs e)
         {
-            // The toolbar button has already toggled its own Checked state; the relay value is
-            // taken from it, as the menu path does from the menu item.
+            // The toolbar button has already toggled its own Checked state; the menu item and the
+            // relay value are copied from it, as the menu path does from the menu item.
+            tsmiVdd.Checked = tsbtnVdd.Checked;
             Define.GV.Relay.HW5V = tsbtnVdd.Checked;
             ProcRelay();
         }
@@ -795,6 +796,7 @@ namespace UnitedUI
         /// <param name="e"></param>
         private void TBar_I2C_Click(object sender, EventArgs e)
         {
+            tsmiI2c.Checked = tsbtnI2c.Checked;
             Define.GV.Relay.HWI2C = tsbtnI2c.Checked;
             ProcRelay();
         }

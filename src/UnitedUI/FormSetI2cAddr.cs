@@ -107,7 +107,7 @@ namespace UnitedUI
         private void dgvChipID_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             int intClickedCellColumn = dgvChipID.CurrentCellAddress.X;
-            String strResult = (String)dgvChipID[intClickedCellColumn, 0].Value;
+            String strResult = dgvChipID[intClickedCellColumn, 0].Value as String;
 
             try
             {

@@ -118,7 +118,7 @@ namespace UnitedUI
             // The value is a 24-bit two's complement number; for example "FFFFFE" becomes -2.
             double dVal = Convert.ToInt32(Val, 16);
 
-            if (dVal > Math.Pow(2, 23))
+            if (dVal >= Math.Pow(2, 23))
             {
                 dVal = -(Math.Pow(2, 24) - dVal);
             }
@@ -153,7 +153,7 @@ namespace UnitedUI
                 return;
             }
 
-            if (dVal > Math.Pow(2, 23))
+            if (dVal >= Math.Pow(2, 23))
             {
                 dVal = -(Math.Pow(2, 24) - dVal);
             }

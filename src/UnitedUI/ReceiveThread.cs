@@ -55,7 +55,13 @@ namespace UnitedUI
                         // Check Head, Tail
                         //
                         iHeadIndex = m_sRData.IndexOf('$');
-                        // Anything before the first '$' is dropped as noise.
+                        // Anything before the first '$' is dropped as noise; with no '$' at all,
+                        // everything is.
+                        if (iHeadIndex == -1)
+                        {
+                            m_sRData = "";
+                            break;
+                        }
                         if (iHeadIndex > 0)
                         {
                             //
