@@ -1218,10 +1218,10 @@ namespace UnitedUI
             this.Column_Value4.HeaderText = "Value";
             this.Column_Value4.MaxInputLength = 2;
             this.Column_Value4.Name = "Column_Value4";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeGeneralTabs();
+            this.InitializeAdminTabs();
+            this.InitializeFdutyAndWpTabs();
+            this.InitializeLayout();
         }
     }
 }

@@ -12,7 +12,7 @@ namespace UnitedUI
         /// <summary>
         /// Max Percent steps by 0.025 up to 6.375, i.e. 255 steps.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeFdutyAndWpTabs()
         {
             this.groupBox13.Controls.Add(this.cbbFdutyCs8);
             this.groupBox13.Controls.Add(this.label76);

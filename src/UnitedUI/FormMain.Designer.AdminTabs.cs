@@ -2,7 +2,7 @@ namespace UnitedUI
 {
     partial class FormMain
     {
-        private void InitializeComponentPart3()
+        private void InitializeAdminTabs()
         {
             this.groupBox11.Controls.Add(this.label20);
             this.groupBox11.Controls.Add(this.chkInitBfCasDis);

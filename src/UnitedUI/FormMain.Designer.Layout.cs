@@ -9,7 +9,7 @@ namespace UnitedUI
         /// <summary>
         /// Ends grid initialization and resumes layout for every container; keep these steps last.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -7,7 +7,7 @@ namespace UnitedUI
         /// <summary>
         /// Decimal flag 196608 means scale 3: sensitivity steps 0.025, maximum 6.375.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeGeneralTabs()
         {
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
