@@ -343,8 +343,8 @@ namespace UnitedUI
             if (cbb != null && cbb.SelectedIndex > 0)
             {
                 // Item 0 is skipped by the check above, so list position n maps to row (n - 1)
-                // wrapped by STAT_LBL_DSP_TIME.
-                int index = (cbb.SelectedIndex - 1) % STAT_LBL_DSP_TIME;
+                // wrapped at the grid's 10 rows.
+                int index = (cbb.SelectedIndex - 1) % 10;
 
                 // Items 1..10 read from grid column 1 and later items read from column 3.
                 int column = (cbb.SelectedIndex < 11) ? 1 : 3;

@@ -130,7 +130,7 @@ namespace UnitedUI
             this.chkMaxPerEn.Location = new System.Drawing.Point(271, 45);
             this.chkMaxPerEn.Name = "chkMaxPerEn";
             this.chkMaxPerEn.Size = new System.Drawing.Size(87, 19);
-            this.chkMaxPerEn.TabIndex = REG_DGV_ROW_CNT;
+            this.chkMaxPerEn.TabIndex = 17;
             this.chkMaxPerEn.Text = "Max Per En";
             this.chkMaxPerEn.UseVisualStyleBackColor = true;
             this.chkMaxPerEn.CheckedChanged += new System.EventHandler(this.chkMaxPerEn_CheckedChanged);
@@ -195,7 +195,7 @@ namespace UnitedUI
             this.chkRfExpTimeFast.Location = new System.Drawing.Point(107, 20);
             this.chkRfExpTimeFast.Name = "chkRfExpTimeFast";
             this.chkRfExpTimeFast.Size = new System.Drawing.Size(123, 19);
-            this.chkRfExpTimeFast.TabIndex = STAT_LBL_DSP_TIME;
+            this.chkRfExpTimeFast.TabIndex = 10;
             this.chkRfExpTimeFast.Text = "RF Exp Time Fast";
             this.chkRfExpTimeFast.UseVisualStyleBackColor = true;
             this.chkRfExpTimeFast.CheckedChanged += new System.EventHandler(this.chkRfExpTimeFast_CheckedChanged);
@@ -1041,7 +1041,7 @@ namespace UnitedUI
             this.label54.Location = new System.Drawing.Point(168, 81);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(97, 15);
-            this.label54.TabIndex = REG_DGV_ROW_CNT;
+            this.label54.TabIndex = 17;
             this.label54.Text = "MFM 15/16 Time";
             // 
             // cbbMfmTime1516
@@ -1220,7 +1220,7 @@ namespace UnitedUI
             this.cbbMfmTime0708.Location = new System.Drawing.Point(109, 49);
             this.cbbMfmTime0708.Name = "cbbMfmTime0708";
             this.cbbMfmTime0708.Size = new System.Drawing.Size(53, 23);
-            this.cbbMfmTime0708.TabIndex = STAT_LBL_DSP_TIME;
+            this.cbbMfmTime0708.TabIndex = 10;
             this.cbbMfmTime0708.SelectedIndexChanged += new System.EventHandler(this.cbbMfmTime0708_SelectedIndexChanged);
             // 
             // label49
@@ -1355,7 +1355,7 @@ namespace UnitedUI
             this.label41.AutoSize = true;
             this.label41.Font = new System.Drawing.Font("Arial", 9F);
             this.label41.ForeColor = System.Drawing.SystemColors.Desktop;
-            this.label41.Location = new System.Drawing.Point(PROGRESS_DLY_CNT, 21);
+            this.label41.Location = new System.Drawing.Point(300, 21);
             this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(99, 15);
             this.label41.TabIndex = 3;
@@ -1369,7 +1369,7 @@ namespace UnitedUI
             this.chkMicomSleep.Location = new System.Drawing.Point(188, 20);
             this.chkMicomSleep.Name = "chkMicomSleep";
             this.chkMicomSleep.Size = new System.Drawing.Size(97, 19);
-            this.chkMicomSleep.TabIndex = STAT_LBL_DSP_TIME;
+            this.chkMicomSleep.TabIndex = 10;
             this.chkMicomSleep.Text = "Micom Sleep";
             this.chkMicomSleep.UseVisualStyleBackColor = true;
             this.chkMicomSleep.CheckedChanged += new System.EventHandler(this.chkMicomSleep_CheckedChanged);
@@ -1529,7 +1529,7 @@ namespace UnitedUI
             this.chkSenFastOpt.AutoSize = true;
             this.chkSenFastOpt.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chkSenFastOpt.Font = new System.Drawing.Font("Arial", 9F);
-            this.chkSenFastOpt.Location = new System.Drawing.Point(9, REG_DGV_ROW_CNT);
+            this.chkSenFastOpt.Location = new System.Drawing.Point(9, 17);
             this.chkSenFastOpt.Name = "chkSenFastOpt";
             this.chkSenFastOpt.Size = new System.Drawing.Size(97, 19);
             this.chkSenFastOpt.TabIndex = 124;
@@ -1600,7 +1600,7 @@ namespace UnitedUI
             "13",
             "14",
             "15"});
-            this.cbbFastSel.Location = new System.Drawing.Point(436, REG_DGV_ROW_CNT);
+            this.cbbFastSel.Location = new System.Drawing.Point(436, 17);
             this.cbbFastSel.Name = "cbbFastSel";
             this.cbbFastSel.Size = new System.Drawing.Size(53, 23);
             this.cbbFastSel.TabIndex = 123;
@@ -1615,7 +1615,7 @@ namespace UnitedUI
             "1",
             "2",
             "3"});
-            this.cbbBsTimeSel.Location = new System.Drawing.Point(271, REG_DGV_ROW_CNT);
+            this.cbbBsTimeSel.Location = new System.Drawing.Point(271, 17);
             this.cbbBsTimeSel.Name = "cbbBsTimeSel";
             this.cbbBsTimeSel.Size = new System.Drawing.Size(55, 23);
             this.cbbBsTimeSel.TabIndex = 121;
@@ -1641,7 +1641,7 @@ namespace UnitedUI
             "1",
             "2",
             "3"});
-            this.cbbMfmDutySel.Location = new System.Drawing.Point(107, REG_DGV_ROW_CNT);
+            this.cbbMfmDutySel.Location = new System.Drawing.Point(107, 17);
             this.cbbMfmDutySel.Name = "cbbMfmDutySel";
             this.cbbMfmDutySel.Size = new System.Drawing.Size(55, 23);
             this.cbbMfmDutySel.TabIndex = 119;

@@ -1018,7 +1018,7 @@ namespace UnitedUI
             "1",
             "2",
             "3"});
-            this.cbbSenClrEn.Location = new System.Drawing.Point(237, REG_DGV_ROW_CNT);
+            this.cbbSenClrEn.Location = new System.Drawing.Point(237, 17);
             this.cbbSenClrEn.Name = "cbbSenClrEn";
             this.cbbSenClrEn.Size = new System.Drawing.Size(55, 23);
             this.cbbSenClrEn.TabIndex = 119;
@@ -1044,7 +1044,7 @@ namespace UnitedUI
             0,
             0,
             196608});
-            this.nudMaxPer.Location = new System.Drawing.Point(104, REG_DGV_ROW_CNT);
+            this.nudMaxPer.Location = new System.Drawing.Point(104, 17);
             this.nudMaxPer.Maximum = new decimal(new int[] {
             6375,
             0,
@@ -1975,7 +1975,7 @@ namespace UnitedUI
             this.label103.AutoSize = true;
             this.label103.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label103.ForeColor = System.Drawing.SystemColors.Desktop;
-            this.label103.Location = new System.Drawing.Point(6, REG_DGV_ROW_CNT);
+            this.label103.Location = new System.Drawing.Point(6, 17);
             this.label103.Name = "label103";
             this.label103.Size = new System.Drawing.Size(55, 15);
             this.label103.TabIndex = 127;

@@ -135,7 +135,7 @@ namespace UnitedUI
             label4.Location = new System.Drawing.Point(4, 78);
             label4.Name = "label4";
             label4.Size = new System.Drawing.Size(64, 30);
-            label4.TabIndex = STAT_LBL_DSP_TIME;
+            label4.TabIndex = 10;
             label4.Text = "6";
             label4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             chkBit6.Appearance = Appearance.Button;
@@ -212,7 +212,7 @@ namespace UnitedUI
             label11.Location = new System.Drawing.Point(256, 113);
             label11.Name = "label11";
             label11.Size = new System.Drawing.Size(64, 30);
-            label11.TabIndex = REG_DGV_ROW_CNT;
+            label11.TabIndex = 17;
             label11.Text = "1";
             label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             label12.ForeColor = System.Drawing.SystemColors.HotTrack;
@@ -758,7 +758,7 @@ namespace UnitedUI
             cbbRbSel.Location = new System.Drawing.Point(416, 20);
             cbbRbSel.Name = "cbbRbSel";
             cbbRbSel.Size = new System.Drawing.Size(70, 23);
-            cbbRbSel.TabIndex = STAT_LBL_DSP_TIME;
+            cbbRbSel.TabIndex = 10;
             cbbRbSel.SelectedIndexChanged += new System.EventHandler(cbbRbSel_SelectedIndexChanged);
             groupBox1.Controls.Add(clstChEn);
             groupBox1.Controls.Add(chkChEnAll);

@@ -995,7 +995,7 @@ namespace UnitedUI
             // 
             // tmrPacketProc
             // 
-            this.tmrPacketProc.Interval = STAT_LBL_DSP_TIME;
+            this.tmrPacketProc.Interval = 10;
             this.tmrPacketProc.Tick += new System.EventHandler(this.tmrPacketProc_Tick);
             // 
             // ofdRegister
@@ -1021,26 +1021,26 @@ namespace UnitedUI
             this.StatusLabel.BorderStyle = System.Windows.Forms.Border3DStyle.RaisedOuter;
             this.StatusLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.StatusLabel.Name = "StatusLabel";
-            this.StatusLabel.Size = new System.Drawing.Size(340, REG_DGV_ROW_CNT);
+            this.StatusLabel.Size = new System.Drawing.Size(340, 17);
             this.StatusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // StatusLabel_FirmwareVer
             // 
             this.StatusLabel_FirmwareVer.AutoSize = false;
             this.StatusLabel_FirmwareVer.Name = "StatusLabel_FirmwareVer";
-            this.StatusLabel_FirmwareVer.Size = new System.Drawing.Size(35, REG_DGV_ROW_CNT);
+            this.StatusLabel_FirmwareVer.Size = new System.Drawing.Size(35, 17);
             // 
             // StatusLabel_Port
             // 
             this.StatusLabel_Port.AutoSize = false;
             this.StatusLabel_Port.Name = "StatusLabel_Port";
-            this.StatusLabel_Port.Size = new System.Drawing.Size(50, REG_DGV_ROW_CNT);
+            this.StatusLabel_Port.Size = new System.Drawing.Size(50, 17);
             // 
             // StatusLabel_ID
             // 
             this.StatusLabel_ID.AutoSize = false;
             this.StatusLabel_ID.Name = "StatusLabel_ID";
-            this.StatusLabel_ID.Size = new System.Drawing.Size(60, REG_DGV_ROW_CNT);
+            this.StatusLabel_ID.Size = new System.Drawing.Size(60, 17);
             this.StatusLabel_ID.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tmrHwStat
