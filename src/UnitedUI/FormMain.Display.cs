@@ -264,7 +264,7 @@ namespace UnitedUI
 
 			for ( int i = 0; i < REG_DGV_ROW_CNT; i++ )
 			{
-				for ( int x = 0; x < 6; x++ )
+				for ( int x = 0; x < REG_DGV_COL_CNT; x++ )
 				{
 					dgvRegister.Rows[ i ].Cells[ x ].Value = "";
 				}
@@ -930,7 +930,7 @@ namespace UnitedUI
 				BitsToComboBox( icObj, cbbSenBsDown, 0x03, 0 );			//SEN_BS_DOWN
 
 				// Sensitivity(33～46H)
-				for ( int i = 1; i <= 20; i++ )
+				for ( int i = 1; i <= (int)Define.MonitoringChannel.Count; i++ )
 				{
 					// i + 50 written as two hex digits gives "33" for i = 1 up to "46" for i = 20,
 					// the threshold registers read in BaseInfoProc.

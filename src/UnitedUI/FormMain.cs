@@ -526,7 +526,7 @@ namespace UnitedUI
 
             // Twenty channels are listed, shown as CH 1 to CH 20, so list index i is channel i+1
             // in both the enable list and the sensitivity selector.
-            for (int i = 0; i < 20; i++)
+            for (int i = 0; i < (int)Define.MonitoringChannel.Count; i++)
             {
                 clstChEn.Items.Add("CH " + (i + 1).ToString());
                 cbbSensitivity.Items.Add("CH " + (i + 1).ToString());

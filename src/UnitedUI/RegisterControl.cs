@@ -104,7 +104,7 @@ namespace UnitedUI
         {
             // 33-46 are the channel sensitivities.
             List<string> map = C_REG_MAP.ToList();
-            for (int ch = 1; ch <= 20; ch++)
+            for (int ch = 1; ch <= (int)Define.MonitoringChannel.Count; ch++)
             {
                 map.Add(string.Format("{0:X2}* SENSITIVITY_CH{1}:7-0", ch + 0x32, ch));
             }
