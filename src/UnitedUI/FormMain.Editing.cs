@@ -16,7 +16,7 @@ namespace UnitedUI
 		/// </summary>
 		private void SetSensitivties()
 		{
-			int num;
+			int row;
 			// With no channel selected (index -1) there is no cell to set.
 			if (cbbSensitivity.SelectedIndex < 0)
 			{
@@ -26,33 +26,27 @@ namespace UnitedUI
 			{
 				// Fills both value columns of every row with the same three-decimal text; each
 				// cell change then raises CellValueChanged and writes its register.
-				for (num = 0; num < dgvSensitivity.Rows.Count; num++)
+				for (row = 0; row < dgvSensitivity.Rows.Count; row++)
 				{
-					DataGridViewCell dataGridViewCell = dgvSensitivity[1, num];
-					decimal value = nudSensitivity.Value;
-					dataGridViewCell.Value = value.ToString("F3");
-					DataGridViewCell dataGridViewCell2 = dgvSensitivity[3, num];
-					value = nudSensitivity.Value;
-					dataGridViewCell2.Value = value.ToString("F3");
+					dgvSensitivity[1, row].Value = nudSensitivity.Value.ToString("F3");
+					dgvSensitivity[3, row].Value = nudSensitivity.Value.ToString("F3");
 				}
 				return;
 			}
 			// Worked example: index 14 gives row (14-1)%10 = 3 and, being at least 11, column 3.
-			num = (cbbSensitivity.SelectedIndex - 1) % 10;
-			int num2 = 1;
+			row = (cbbSensitivity.SelectedIndex - 1) % 10;
+			int column = 1;
 			if (cbbSensitivity.SelectedIndex >= 11)
 			{
-				num2 = 3;
+				column = 3;
 			}
 			try
 			{
-				DataGridViewCell dataGridViewCell3 = dgvSensitivity[num2, num];
-				decimal value = nudSensitivity.Value;
-				dataGridViewCell3.Value = value.ToString("F3");
+				dgvSensitivity[column, row].Value = nudSensitivity.Value.ToString("F3");
 			}
 			catch (Exception)
 			{
-				dgvSensitivity[num2, num].Value = 0.0;
+				dgvSensitivity[column, row].Value = 0.0;
 			}
 		}
 
@@ -70,19 +64,19 @@ namespace UnitedUI
 			{
 				// Maps a cell to a channel number 1-20: columns 0-1 give channels 1-10, columns
 				// 2-3 give 11-20. Column 2, row 4 gives 1*10+4+1 = 15.
-				int num = e.ColumnIndex / 2 * 10 + e.RowIndex + 1;
-				int num2 = (num - 1) % 10;
-				int num3 = 1;
-				if (num >= 11)
+				int channel = e.ColumnIndex / 2 * 10 + e.RowIndex + 1;
+				int row = (channel - 1) % 10;
+				int column = 1;
+				if (channel >= 11)
 				{
-					num3 = 3;
+					column = 3;
 				}
 				decimal dVal;
 				try
 				{
 					// Always reads the value column of the pair, even when the name column was
 					// edited. Unreadable text is taken as 0.
-					dVal = Convert.ToDecimal(dgvSensitivity[num3, num2].Value);
+					dVal = Convert.ToDecimal(dgvSensitivity[column, row].Value);
 				}
 				catch (Exception)
 				{
@@ -90,7 +84,7 @@ namespace UnitedUI
 				}
 				// Channel register addresses run from channel+50 in hex: channel 1 is "33" and
 				// channel 20 is "46", matching the range SetBaseInfo reads back.
-				string regAddr = (num + 50).ToString("X2");
+				string regAddr = (channel + 50).ToString("X2");
 				SensitivityToRegVal(dVal, regAddr);
 			}
 			catch (Exception ex)
@@ -226,13 +220,13 @@ namespace UnitedUI
 
 		private void nudMaxPer_ValueChanged(object sender, EventArgs e)
 		{
-			NumericUpDown numericUpDown = sender as NumericUpDown;
-			if (numericUpDown != null)
+			NumericUpDown nud = sender as NumericUpDown;
+			if (nud != null)
 			{
 				// MaxPer is snapped to sensitivity steps, then stored through the same 0.025
 				// scaling as the channel thresholds.
-				SetNudValAsSensitivityUint(numericUpDown);
-				SensitivityToRegVal(numericUpDown.Value, "1B");
+				SetNudValAsSensitivityUint(nud);
+				SensitivityToRegVal(nud.Value, "1B");
 			}
 		}
 
@@ -351,93 +345,93 @@ namespace UnitedUI
 		{
 			try
 			{
-				string text = "";
+				string chEnStr = "";
 				string writeStr = Define.RegControl.GetWriteStr(true);
-				int num = 2;
+				int pos = 2;
 				for (int i = 0; i < Define.RegControl.TotalRegCnt; i++)
 				{
-					string text2 = writeStr.Substring(num, 2);
-					num += 2;
-					string text3 = writeStr.Substring(num, 2);
-					num += 2;
-					switch (text2)
+					string addr = writeStr.Substring(pos, 2);
+					pos += 2;
+					string val = writeStr.Substring(pos, 2);
+					pos += 2;
+					switch (addr)
 					{
 					case "01":
 					case "02":
 					case "03":
 						// Registers 01-03 are put together in front of the text, so the last of
 						// them seen becomes the most significant byte of the channel-enable mask.
-						text = text3 + text;
+						chEnStr = val + chEnStr;
 						break;
 					case "31":
-						Define.SenseLoop = Convert.ToInt16(text3, 16);
+						Define.SenseLoop = Convert.ToInt16(val, 16);
 						break;
 					case "33":
 						// Threshold index is address minus 0x33; each raw byte times 0.025
 						// reverses SensitivityToRegVal.
-						Define.Threshold[0] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[0] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "34":
-						Define.Threshold[1] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[1] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "35":
-						Define.Threshold[2] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[2] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "36":
-						Define.Threshold[3] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[3] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "37":
-						Define.Threshold[4] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[4] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "38":
-						Define.Threshold[5] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[5] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "39":
-						Define.Threshold[6] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[6] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "3A":
-						Define.Threshold[7] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[7] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "3B":
-						Define.Threshold[8] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[8] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "3C":
-						Define.Threshold[9] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[9] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "3D":
-						Define.Threshold[10] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[10] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "3E":
-						Define.Threshold[11] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[11] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "3F":
-						Define.Threshold[12] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[12] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "40":
-						Define.Threshold[13] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[13] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "41":
-						Define.Threshold[14] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[14] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "42":
-						Define.Threshold[15] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[15] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "43":
-						Define.Threshold[16] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[16] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "44":
-						Define.Threshold[17] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[17] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "45":
-						Define.Threshold[18] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[18] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					case "46":
-						Define.Threshold[19] = (double)Convert.ToByte(text3, 16) * 0.025;
+						Define.Threshold[19] = Convert.ToByte(val, 16) * 0.025;
 						break;
 					}
 				}
 				// Gets an empty string when none of registers 01-03 appear in the write string.
-				Define.MonData.SetChEnable(text);
+				Define.MonData.SetChEnable(chEnStr);
 			}
 			catch (Exception ex)
 			{
@@ -471,8 +465,7 @@ namespace UnitedUI
 					throw new Exception();
 				}
 				// Only one byte is taken; "1FF" does not fit and becomes "00".
-				int num = Convert.ToByte(text, 16);
-				text = $"{num:X2}";
+				text = Convert.ToByte(text, 16).ToString("X2");
 			}
 			catch (Exception)
 			{
@@ -480,7 +473,7 @@ namespace UnitedUI
 			}
 			finally
 			{
-				dgvSingleRegister[columnIndex, 0].Value = text.ToString();
+				dgvSingleRegister[columnIndex, 0].Value = text;
 				if (columnIndex == 1)
 				{
 					if (dgvSingleRegister[0, 0].Value != null && dgvSingleRegister[0, 0].Value.ToString() != "" && dgvSingleRegister[1, 0].Value != null && dgvSingleRegister[1, 0].Value.ToString() != "")
@@ -510,10 +503,10 @@ namespace UnitedUI
 				m_autoSelectEn = false;
 				StartProgress(ProgressMode.I2CRead);
 				string data = $"{dgvSingleRegister[0, 0].Value}";
-				string text = Packet.GetSendPacketString(Packet.Kinds.RegSingleRead, data);
-				if (!SendData(text))
+				string packetStr = Packet.GetSendPacketString(Packet.Kinds.RegSingleRead, data);
+				if (!SendData(packetStr))
 				{
-					SystemLog.ERROUT("[Register read one byte send failed !!][" + text + "]");
+					SystemLog.ERROUT("[Register read one byte send failed !!][" + packetStr + "]");
 				}
 			}
 			else
@@ -533,10 +526,10 @@ namespace UnitedUI
 				StartProgress(ProgressMode.I2CWrite);
 				// The packet payload is the address text followed directly by the value text.
 				string data = $"{dgvSingleRegister[0, 0].Value}{dgvSingleRegister[1, 0].Value}";
-				string text = Packet.GetSendPacketString(Packet.Kinds.RegSingleWrite, data);
-				if (!SendData(text))
+				string packetStr = Packet.GetSendPacketString(Packet.Kinds.RegSingleWrite, data);
+				if (!SendData(packetStr))
 				{
-					SystemLog.ERROUT("[Register write one byte send failed !!][" + text + "]");
+					SystemLog.ERROUT("[Register write one byte send failed !!][" + packetStr + "]");
 				}
 			}
 			else
@@ -551,17 +544,17 @@ namespace UnitedUI
 			{
 				if (Directory.Exists(PATH_FOR_SETTINGS) && File.Exists(PATH_FOR_SETTINGS + SETTING_FILE_NAME))
 				{
-					string[] array = File.ReadAllLines(PATH_FOR_SETTINGS + SETTING_FILE_NAME);
+					string[] lines = File.ReadAllLines(PATH_FOR_SETTINGS + SETTING_FILE_NAME);
 					// Settings are applied only when the line count matches OPTION_CNT exactly;
 					// otherwise defaults stay. Each line is "name:value".
-					if (array.Length == OPTION_CNT)
+					if (lines.Length == OPTION_CNT)
 					{
-						string[] array2 = array[0].Split(new char[1] { ':' });
-						Define.PercentFilter = array2[1] == "1";
-						array2 = array[1].Split(new char[1] { ':' });
+						string[] option = lines[0].Split(':');
+						Define.PercentFilter = option[1] == "1";
+						option = lines[1].Split(':');
 						// An index outside the tab range throws, is logged, and the rest is
 						// skipped; the filter menu is still synced in finally.
-						tcRegister.SelectedIndex = Convert.ToInt32(array2[1]);
+						tcRegister.SelectedIndex = Convert.ToInt32(option[1]);
 					}
 				}
 			}
@@ -584,12 +577,12 @@ namespace UnitedUI
 				{
 					Directory.CreateDirectory(PATH_FOR_SETTINGS);
 				}
-				string text = "";
-				string str = Define.PercentFilter ? "1" : "0";
+				string options = "";
+				string filter = Define.PercentFilter ? "1" : "0";
 				// Writes the same line order LoadSettings reads: filter first, then tab index.
-				text += $"Percent Filter:{str}\n";
-				text += $"Tab Selected Index:{tcRegister.SelectedIndex}\n";
-				File.WriteAllText(PATH_FOR_SETTINGS + SETTING_FILE_NAME, text);
+				options += $"Percent Filter:{filter}\n";
+				options += $"Tab Selected Index:{tcRegister.SelectedIndex}\n";
+				File.WriteAllText(PATH_FOR_SETTINGS + SETTING_FILE_NAME, options);
 			}
 			catch (Exception)
 			{
@@ -647,8 +640,7 @@ namespace UnitedUI
 				}
 				try
 				{
-					int num = Convert.ToByte(text, 16);
-					text = $"{num:X2}";
+					text = Convert.ToByte(text, 16).ToString("X2");
 				}
 				catch (Exception)
 				{
