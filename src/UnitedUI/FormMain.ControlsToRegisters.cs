@@ -302,7 +302,7 @@ namespace UnitedUI
         private void chkSenSchemeSel_CheckedChanged(object sender, EventArgs e) { CheckBoxToRegVal(sender as CheckBox, "1A", 0x7F, 7); }
         private void chkSysSchemeSel_CheckedChanged(object sender, EventArgs e) { CheckBoxToRegVal(sender as CheckBox, "1A", 0xBF, 6); }
         private void chkMaxPerEn_CheckedChanged(object sender, EventArgs e) { CheckBoxToRegVal(sender as CheckBox, "1A", 0xDF, 5); }
-        private void chkInitBfCalDis_CheckedChanged(object sender, EventArgs e) { CheckBoxToRegVal(sender as CheckBox, "1A", 0xEF, 4); }
+        private void chkInitBfCasDis_CheckedChanged(object sender, EventArgs e) { CheckBoxToRegVal(sender as CheckBox, "1A", 0xEF, 4); }
         private void chkCountLimitEn_CheckedChanged(object sender, EventArgs e) { CheckBoxToRegVal(sender as CheckBox, "1C", 0xDF, 5); }
         private void chkSenDutySetEn_CheckedChanged(object sender, EventArgs e) { CheckBoxToRegVal(sender as CheckBox, "1C", 0xEF, 4); }
         private void chkSenInitOpt_CheckedChanged(object sender, EventArgs e) { CheckBoxToRegVal(sender as CheckBox, "1C", 0xF7, 3); }
@@ -369,7 +369,7 @@ namespace UnitedUI
             NumericUpDown nud = sender as NumericUpDown;
             if (nud != null)
             {
-                SetNudValAsSensitivityUint(nud);
+                SetNudValAsSensitivityUnit(nud);
                 SetSensitivties();
             }
         }
@@ -385,7 +385,7 @@ namespace UnitedUI
             {
                 // The value must be snapped before it is written, so the register receives the
                 // rounded value.
-                SetNudValAsSensitivityUint(nud);
+                SetNudValAsSensitivityUnit(nud);
                 SensitivityToRegVal(nud.Value, "0D");
             }
         }
@@ -396,7 +396,7 @@ namespace UnitedUI
         /// ValueChanged handler re-enters that handler only when the value actually changes. On the
         /// second pass the value is already on a step, so the recursion stops after one extra call.
         /// </summary>
-        private static void SetNudValAsSensitivityUint(NumericUpDown nud)
+        private static void SetNudValAsSensitivityUnit(NumericUpDown nud)
         {
             try
             {
@@ -415,7 +415,7 @@ namespace UnitedUI
             NumericUpDown nud = sender as NumericUpDown;
             if (nud != null)
             {
-                SetNudValAsSensitivityUint(nud);
+                SetNudValAsSensitivityUnit(nud);
                 SensitivityToRegVal(nud.Value, "0E");
             }
         }
@@ -425,7 +425,7 @@ namespace UnitedUI
             NumericUpDown nud = sender as NumericUpDown;
             if (nud != null)
             {
-                SetNudValAsSensitivityUint(nud);
+                SetNudValAsSensitivityUnit(nud);
                 SensitivityToRegVal(nud.Value, "0F");
             }
         }

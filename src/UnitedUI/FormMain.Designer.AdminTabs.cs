@@ -120,7 +120,7 @@ namespace UnitedUI
             this.chkInitBfCasDis.TabIndex = 18;
             this.chkInitBfCasDis.Text = "Init BF Cal Dis";
             this.chkInitBfCasDis.UseVisualStyleBackColor = true;
-            this.chkInitBfCasDis.CheckedChanged += new System.EventHandler(this.chkInitBfCalDis_CheckedChanged);
+            this.chkInitBfCasDis.CheckedChanged += new System.EventHandler(this.chkInitBfCasDis_CheckedChanged);
             // 
             // chkMaxPerEn
             // 

@@ -225,7 +225,7 @@ namespace UnitedUI
 			{
 				// MaxPer is snapped to sensitivity steps, then stored through the same 0.025
 				// scaling as the channel thresholds.
-				SetNudValAsSensitivityUint(nud);
+				SetNudValAsSensitivityUnit(nud);
 				SensitivityToRegVal(nud.Value, "1B");
 			}
 		}
