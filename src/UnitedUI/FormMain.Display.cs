@@ -213,12 +213,6 @@ namespace UnitedUI
 
 			dgvSingleRegister[ 0, 0 ].Value = "00";
 			dgvSingleRegister[ 1, 0 ].Value = "00";
-
-			dgvSingleRegister.RowCount = 1;
-			dgvSingleRegister[ 0, 0 ].Selected = false;
-
-			dgvSingleRegister[ 0, 0 ].Value = "00";
-			dgvSingleRegister[ 1, 0 ].Value = "00";
 		}
 		/// -------------------------------------------------
 		/// <summary>
