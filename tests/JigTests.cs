@@ -87,13 +87,13 @@ namespace UnitedUI.Tests
 
                 Ui.OnForm<FormSetI2cAddr>(f =>
                 {
-                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text != "", "the current address");
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldChipId").Text != "", "the current address");
                     Get<DataGridView>(f, "dgvChipID")[0, 0].Value = "5B";
                     Get<Button>(f, "Btn_Change").PerformClick();
-                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text == "5B", "the new address echoed");
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldChipId").Text == "5B", "the new address echoed");
                     Get<DataGridView>(f, "dgvChipID")[0, 0].Value = "5A";
                     Get<Button>(f, "Btn_Change").PerformClick();
-                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldSpeed").Text == "5A", "the address restored");
+                    Ui.WaitFor(() => Get<TextBox>(f, "txtOldChipId").Text == "5A", "the address restored");
                     f.Close();
                 });
                 Ui.Click(main, "tsmiSetI2cAddr");

@@ -15,7 +15,7 @@ namespace UnitedUI
         private System.ComponentModel.IContainer components = null;
         private GroupBox groupBox1;
         private Label label1;
-        private TextBox txtOldSpeed;
+        private TextBox txtOldChipId;
         private Label label2;
         private Button Btn_Change;
         private Button Btn_Cancel;
@@ -30,7 +30,7 @@ namespace UnitedUI
             Define.GV.delDisplayChipId = new GlobalVariables.DelDisplayChipId(DisplayChipId);
         }
 
-        private void FormSetChipId_Load(object sender, EventArgs e)
+        private void FormSetI2cAddr_Load(object sender, EventArgs e)
         {
             // Creates the single row holding "00", so the Change button and CellEndEdit always
             // find cell [0, 0].
@@ -90,8 +90,7 @@ namespace UnitedUI
 
         private void DisplayChipId(string chipId)
         {
-            // In this dialog, txtOldSpeed holds the current chip ID.
-            txtOldSpeed.Text = chipId;
+            txtOldChipId.Text = chipId;
         }
 
         private void Btn_Cancel_Click(object sender, EventArgs e)
@@ -99,7 +98,7 @@ namespace UnitedUI
             this.Close();
         }
 
-        private void FormSetChipId_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormSetI2cAddr_FormClosing(object sender, FormClosingEventArgs e)
         {
             Define.FrmSetI2cAddr = null;
         }
@@ -148,7 +147,7 @@ namespace UnitedUI
             DataGridViewCellStyle columnCellStyle = new DataGridViewCellStyle();
             this.groupBox1 = new GroupBox();
             this.label1 = new Label();
-            this.txtOldSpeed = new TextBox();
+            this.txtOldChipId = new TextBox();
             this.dgvChipID = new DataGridView();
             this.label2 = new Label();
             this.Btn_Change = new Button();
@@ -159,7 +158,7 @@ namespace UnitedUI
             this.SuspendLayout();
 
             this.groupBox1.Controls.Add(this.label1);
-            this.groupBox1.Controls.Add(this.txtOldSpeed);
+            this.groupBox1.Controls.Add(this.txtOldChipId);
             this.groupBox1.Controls.Add(this.dgvChipID);
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Location = new Point(15, 0);
@@ -179,14 +178,14 @@ namespace UnitedUI
             this.label1.Text = "Change to";
             this.label1.TextAlign = ContentAlignment.MiddleCenter;
 
-            this.txtOldSpeed.Location = new Point(98, 22);
-            this.txtOldSpeed.Margin = new Padding(4, 7, 4, 7);
-            this.txtOldSpeed.MaxLength = 2;
-            this.txtOldSpeed.Name = "txtOldSpeed";
-            this.txtOldSpeed.ReadOnly = true;
-            this.txtOldSpeed.Size = new Size(108, 27);
-            this.txtOldSpeed.TabIndex = 100;
-            this.txtOldSpeed.TextAlign = HorizontalAlignment.Center;
+            this.txtOldChipId.Location = new Point(98, 22);
+            this.txtOldChipId.Margin = new Padding(4, 7, 4, 7);
+            this.txtOldChipId.MaxLength = 2;
+            this.txtOldChipId.Name = "txtOldChipId";
+            this.txtOldChipId.ReadOnly = true;
+            this.txtOldChipId.Size = new Size(108, 27);
+            this.txtOldChipId.TabIndex = 100;
+            this.txtOldChipId.TextAlign = HorizontalAlignment.Center;
 
             this.dgvChipID.AllowUserToAddRows = false;
             this.dgvChipID.AllowUserToDeleteRows = false;
@@ -277,8 +276,8 @@ namespace UnitedUI
             this.Name = "FormSetI2cAddr";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Chip ID";
-            this.FormClosing += new FormClosingEventHandler(this.FormSetChipId_FormClosing);
-            this.Load += new EventHandler(this.FormSetChipId_Load);
+            this.FormClosing += new FormClosingEventHandler(this.FormSetI2cAddr_FormClosing);
+            this.Load += new EventHandler(this.FormSetI2cAddr_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvChipID)).EndInit();
