@@ -55,7 +55,7 @@ namespace UnitedUI
         private void SetChEn()
         {
             // Calculate value;
-            uint chSs = (uint)0;
+            uint chSs = 0;
             for (int ch = 0; ch < clstChEn.Items.Count; ch++)
             {
                 // Shift to free the top bit location
